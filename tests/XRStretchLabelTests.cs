@@ -1,20 +1,38 @@
 using System.Drawing;
 using DevExpress.Utils;
 using DevExpress.XtraReports.UI;
+using WELVANIX.Reports;
 using Xunit;
 
-namespace WELVANIX.Reports.Tests {
-    public class XRStretchLabelTests {
-        static float Print(XRStretchLabel label, ReportUnit unit = ReportUnit.HundredthsOfAnInch) {
-            XtraReport report = new XtraReport { ReportUnit = unit };
-            report.Controls.Add(label);
-            report.CreateDocument();
-            return label.Font.SizeInPoints;
-        }
+public class XRStretchLabelTests {
+    XRStretchLabel label = new XRStretchLabel { Bounds = new RectangleF(0, 0, 300, 100) };
 
-        [Fact]
-        public void EmptyTextKeepsItsFont() {
-            Assert.Equal(10, Print(new XRStretchLabel { Bounds = new RectangleF(0, 0, 300, 100) }));
-        }
+    float Print(string text, ReportUnit unit = ReportUnit.HundredthsOfAnInch) {
+        label.Text = text;
+        XtraReport report = new XtraReport { ReportUnit = unit };
+        report.Controls.Add(label);
+        report.CreateDocument();
+        return label.Font.SizeInPoints;
+    }
+
+    [Fact]
+    public void EmptyTextKeepsItsFont() {
+        Assert.Equal(10, Print(""));
+    }
+
+    [Fact]
+    public void StretchesInEitherUnit() {
+        float grandTotal = Print("Grand total"), total = Print("Total");
+        Assert.True(total > 40 && grandTotal < total);
+        label = new XRStretchLabel { Bounds = new RectangleF(0, 0, 762, 254) };
+        Assert.Equal(total, Print("Total", ReportUnit.TenthsOfAMillimeter));
+    }
+
+    [Fact]
+    public void ReprintStartsAfresh() {
+        float fresh = Print("Grand total");
+        label = new XRStretchLabel { Bounds = label.Bounds };
+        Print("Total");
+        Assert.Equal(fresh, Print("Grand total"));
     }
 }

@@ -39,12 +39,10 @@ namespace WELVANIX.Reports {
             //Determine the unit of measurement
 
             if (this.RootReport.ReportUnit == ReportUnit.HundredthsOfAnInch) {
-                grfx.PageUnit = System.Drawing.GraphicsUnit.Inch;
-                units = 100;
+                units = 100 / grfx.DpiY;
             }
             else {
-                grfx.PageUnit = System.Drawing.GraphicsUnit.Millimeter;
-                units = 25.4F;
+                units = 254 / grfx.DpiY;
             }
 
             //set the font to default for measuring the string
