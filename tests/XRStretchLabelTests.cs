@@ -35,4 +35,9 @@ public class XRStretchLabelTests {
         Print("Total");
         Assert.Equal(fresh, Print("Grand total"));
     }
+
+    [Fact]
+    public void OffersItsToolboxBitmap() {
+        Assert.Equal(new Size(16, 16), new ToolboxBitmapAttribute(typeof(XRStretchLabel)).GetImage(typeof(XRStretchLabel)).Size);
+    }
 }
