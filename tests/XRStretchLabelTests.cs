@@ -26,6 +26,9 @@ public class XRStretchLabelTests {
         Assert.True(total > 40 && grandTotal < total);
         label = new XRStretchLabel { Bounds = new RectangleF(0, 0, 762, 254) };
         Assert.Equal(total, Print("Total", ReportUnit.TenthsOfAMillimeter));
+        label = new XRStretchLabel { Bounds = label.Bounds, Font = new Font(FontFamily.GenericSansSerif, 10, FontStyle.Bold) };
+        Print("Total");
+        Assert.True(label.Font.Bold);
     }
 
     [Fact]

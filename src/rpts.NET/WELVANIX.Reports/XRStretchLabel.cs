@@ -60,7 +60,7 @@ namespace WELVANIX.Reports {
                 //Iterate through font sizes looking for one which fills the report band
                 while (size.Height * units < this.Bounds.Height - (this.Padding.Top + this.Padding.Bottom)
                     && size.Width * units < this.Bounds.Width - (this.Padding.Left + this.Padding.Right)) {
-                    this.Font = new Font(this.Font.FontFamily,this.Font.SizeInPoints + 0.5f);
+                    this.Font = new Font(this.Font.FontFamily,this.Font.SizeInPoints + 0.5f, this.Font.Style);
 
                     //remeasure the string with the new font size
                     size = grfx.MeasureString(this.Text, this.Font);
